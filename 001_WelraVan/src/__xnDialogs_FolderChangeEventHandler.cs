@@ -1,0 +1,7 @@
+namespace WelraVan
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void __xnDialogs_FolderChangeEventHandler([MarshalAs(UnmanagedType.U4), In] int hDlg);
+}

@@ -1,0 +1,90 @@
+namespace WelraVan
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Threading;
+
+    internal sealed class __xnTimer_EventProvider : __xnTimer_Event, IDisposable
+    {
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        public __xnTimer_EventProvider([MarshalAs(UnmanagedType.IUnknown), In, Out] object RCWIn)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWIn;
+        }
+
+        public void add_OnTimer(__xnTimer_OnTimerEventHandler EventHandler)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __xnTimer_SinkHelper helper = new __xnTimer_SinkHelper();
+                int pdwCookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnTimerDelegate = EventHandler;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void Dispose()
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        private void Init()
+        {
+            IConnectionPoint ppCP = null;
+            Guid iID = new Guid(new byte[] { 
+                0xeb, 0x8a, 0x29, 0xc7, 0xb3, 0x77, 0xd4, 0x45, 0x80, 0x8e, 0x11, 0x57, 0x58, 220, 0xc9, 0xc1
+             });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out ppCP);
+            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void remove_OnTimer(__xnTimer_OnTimerEventHandler EventHandler)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        __xnTimer_SinkHelper helper = (__xnTimer_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_OnTimerDelegate != null) && helper.m_OnTimerDelegate.Equals(EventHandler))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if (count <= 1)
+                            {
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+    }
+}
