@@ -1,0 +1,6 @@
+namespace WelraVan
+{
+    public enum xn_eSystemMetrics
+    {
+    }
+}
