@@ -64,9 +64,7 @@ namespace ConceptComTimeSurvey
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid guid = new Guid(new byte[] { 
-                0xac, 0x92, 0x2c, 0x63, 0x1d, 0x81, 0xd0, 0x45, 0x8f, 0x8f, 0x2a, 0x68, 0xa1, 0xc1, 180, 0x4b
-             });
+            Guid guid = typeof(__cptTimeSurveyQty).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = (IConnectionPoint) point;
             this.m_aEventSinkHelpers = new ArrayList();

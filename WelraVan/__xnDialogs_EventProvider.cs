@@ -179,9 +179,7 @@ namespace WelraVan
         private void Init()
         {
             IConnectionPoint ppCP = null;
-            Guid iID = new Guid(new byte[] { 
-                1, 0xcc, 0x5c, 0x38, 0xdb, 0x8b, 0xf8, 0x4c, 0xbd, 0xa5, 0x1f, 0xc9, 0x27, 0xef, 0x30, 0xff
-             });
+            Guid iID = typeof(__xnDialogs).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out ppCP);
             this.m_ConnectionPoint = (IConnectionPoint) ppCP;
             this.m_aEventSinkHelpers = new ArrayList();

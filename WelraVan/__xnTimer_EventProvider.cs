@@ -47,9 +47,7 @@ namespace WelraVan
         private void Init()
         {
             IConnectionPoint ppCP = null;
-            Guid iID = new Guid(new byte[] { 
-                0xeb, 0x8a, 0x29, 0xc7, 0xb3, 0x77, 0xd4, 0x45, 0x80, 0x8e, 0x11, 0x57, 0x58, 220, 0xc9, 0xc1
-             });
+            Guid iID = typeof(__xnTimer).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out ppCP);
             this.m_ConnectionPoint = (IConnectionPoint) ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
