@@ -47,9 +47,7 @@ namespace ConceptComTimeSurvey
                     this.Init();
                 }
                 __cptTimeSurveyQty_SinkHelper helper = new __cptTimeSurveyQty_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ChangeRilRightDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -63,10 +61,8 @@ namespace ConceptComTimeSurvey
 
         private void Init()
         {
-            IConnectionPoint point = null;
             Guid guid = typeof(__cptTimeSurveyQty).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -80,7 +76,7 @@ namespace ConceptComTimeSurvey
                     for (int index = 0; index < count; index++)
                     {
                         __cptTimeSurveyQty_SinkHelper helper = (__cptTimeSurveyQty_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_ChangeRilRightDelegate != null) && helper.m_ChangeRilRightDelegate.Equals((object) handler))
+                        if ((helper.m_ChangeRilRightDelegate != null) && helper.m_ChangeRilRightDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);

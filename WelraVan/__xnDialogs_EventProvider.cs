@@ -27,9 +27,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DialogCloseDelegate = EventHandler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -49,9 +47,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DialogOKDelegate = EventHandler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -71,9 +67,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_FileChangeDelegate = EventHandler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -93,9 +87,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_FolderChangeDelegate = EventHandler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -115,9 +107,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_InitDialogDelegate = EventHandler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -137,9 +127,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TypeChangeDelegate = EventHandler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -159,9 +147,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_WMCommandDelegate = EventHandler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -178,10 +164,8 @@ namespace WelraVan
 
         private void Init()
         {
-            IConnectionPoint ppCP = null;
             Guid iID = typeof(__xnDialogs).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -27,9 +27,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnTimer_SinkHelper helper = new __xnTimer_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnTimerDelegate = EventHandler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -46,10 +44,8 @@ namespace WelraVan
 
         private void Init()
         {
-            IConnectionPoint ppCP = null;
             Guid iID = typeof(__xnTimer).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
