@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("385CCC01-8BDB-4CF8-BDA5-1FC927EF30FF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1090)]
+    [ComImport, Guid("385CCC01-8BDB-4CF8-BDA5-1FC927EF30FF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface __xnDialogs
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
